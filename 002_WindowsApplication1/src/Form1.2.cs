@@ -232,7 +232,6 @@ namespace WindowsApplication1 {
 			this.listBox1.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
 			this.helpProvider1.SetShowHelp(this.listBox1, true);
 			this.listBox1.Size = new System.Drawing.Size(518, 196);
-			this.listBox1.Sorted = true;
 			this.listBox1.TabIndex = 3;
 			this.listBox1.TabStop = false;
 			this.listBox1.UseTabStops = false;
@@ -457,6 +456,7 @@ namespace WindowsApplication1 {
 			// printDocument2
 			// 
 			this.printDocument2.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument2_PrintPage);
+			this.printDocument2.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument2_BeginPrint);
 			// 
 			// printDialog2
 			// 
@@ -483,7 +483,7 @@ namespace WindowsApplication1 {
 						| System.Windows.Forms.AnchorStyles.Right)));
 			this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::WindowsApplication1.Properties.Settings.Default, "txtBox1text", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.textBox1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.textBox1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(1)))));
+			this.textBox1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(1)))));
 			this.helpProvider1.SetHelpString(this.textBox1, "組合せ数字を入れます、6個以上直接又はランダム入力ボタンでセットします");
 			this.textBox1.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.textBox1.Location = new System.Drawing.Point(48, 31);

@@ -580,9 +580,9 @@ namespace WindowsApplication1
 
                 CopyListBox.Items.Add(o);
                 listBox2.Items.Add(o);
-                // The index into lstlon is page offset plus position in the box; the whole page of
-                // 10000 sits in listBox1 in lstlon order.
-                pos = listBox1.SelectedIndex;
+                // The index into lstlon is page offset plus position in the box, less the rows already
+                // taken out of lstlon; the whole page of 10000 sits in listBox1 in lstlon order.
+                pos = listBox1.Items.IndexOf(o) - (CopyListBox.Items.Count - 1);
                 lstlon.RemoveAt(pos + (mmu*10000));
             }
             foreach(Object o1 in CopyListBox.Items)
@@ -810,6 +810,7 @@ namespace WindowsApplication1
             string strInit3 = "　この欄に表示された組合せは、マーク印刷、一覧表印刷、Excelシートへ出力することができ、また右クリックによりファイルへ保存、ファイルから読込、当せん番号の確認等を行うことができます。";
             textBox3.Text = strInit2 + strInit3;
             headline = Settings.Default.thirdBoxText;
+            Excelheadline = Settings.Default.textBoxfourth;
             textBoxs1 = new TextBox[9] { txtBxWorst1, txtBxWorst2, txtBxWorst3, txtBxWorst4,
                                         txtBxWorst5, txtBxWorst6, txtBxWorst7, txtBxWorst8,txtBxWorst9 };
             textBoxs2 = new TextBox[9] { txtBxBest1, txtBxBest2, txtBxBest3, txtBxBest4,
@@ -833,6 +834,7 @@ namespace WindowsApplication1
             this.loto6TableAdapter.Fill(this.lOTO6AnalyzeDataSet.loto6);
            
             bighit.Clear();
+            firsthit.Clear(); lt.Clear(); firstbonushit.Clear(); secondhit.Clear();
             
             {
                 LOTO6AnalyzeDataSet ds = lOTO6AnalyzeDataSet;
@@ -846,6 +848,7 @@ namespace WindowsApplication1
                     hit1 = 0;
                     try
                     {
+                        Loto1 = new Loto();
                         Loto1.Kai = Convert.ToInt32(table.Rows[i]["回数"]);
                         Ibtmp[0] = Loto1.I1 = Convert.ToInt32(table.Rows[i]["Ⅰ"]);
                         Ibtmp[1] = Loto1.I2 = Convert.ToInt32(table.Rows[i]["Ⅱ"]);
@@ -854,8 +857,6 @@ namespace WindowsApplication1
                         Ibtmp[4] = Loto1.I5 = Convert.ToInt32(table.Rows[i]["Ⅴ"]);
                         Ibtmp[5] = Loto1.I6 = Convert.ToInt32(table.Rows[i]["Ⅵ"]);
                         Ibtmp[6] = Loto1.Ib = Convert.ToInt32(table.Rows[i]["B"]);
-                        // The same Loto1 instance is added for every row, so each entry of bighit
-                        // refers to the object holding the last row's values.
                         bighit.Add(Loto1);
                     }
                     catch
@@ -939,11 +940,11 @@ namespace WindowsApplication1
         }
         public void  noapper10()
         {
-            // Only the first nine of the fifteen boxes are cleared here.
-            for (int j = 0; j < 9; j++)
+            for (int j = 0; j < textBoxs3.Length; j++)
             {
                 textBoxs3[j].Text = "";
             }
+            coldnumber = 0;
             int hitTotal = firsthit.Count;
             long tmp = 0;
             // Needs at least ten draws loaded, otherwise the start index is negative and indexing
@@ -961,8 +962,6 @@ namespace WindowsApplication1
                     
                     
                     textBoxs3[cntre].Text = (k+1).ToString();
-                    // coldnumber is only ever ORed, never reset here, so bits from an earlier call
-                    // remain.
                     coldnumber |= (1L << k);
                     cntre++;
                 }

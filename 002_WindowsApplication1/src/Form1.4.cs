@@ -873,6 +873,7 @@ namespace WindowsApplication1
             //f4のプロパティにthis(f1)を渡す
             f4.frmMain = this;
             f4.ShowDialog();
+            Properties.Settings.Default.textBoxfourth = Excelheadline;
         }
 
         // EXCELへ
@@ -965,9 +966,9 @@ Missing.Value);
                 xlApp.Visible = true; // Excelを表示
 
                 // Excel is left open and visible for the user; these calls drop this program's
-                // references to it.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlSheets);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
+                // references to it (only COM objects are released).
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlSheets)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlSheets);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
             }
             catch
             {

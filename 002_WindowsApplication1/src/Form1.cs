@@ -212,7 +212,6 @@ namespace WindowsApplication1
         bool editflag;
 
         int mmu;
-        int tpage;
         /// <summary>
         /// Null until assigned. Read its Length or elements only after it has been filled.
         /// </summary>
@@ -270,6 +269,7 @@ namespace WindowsApplication1
         string headline;
         int pagescnt;
         int pcnt2;
+        int page;
         string Excelheadline;
 
         /// <summary>
