@@ -132,9 +132,9 @@ namespace Microsoft.Office.Interop.Excel
                     w.WriteStartElement("", "Style", SS);
                     w.WriteAttributeString("ss", "ID", SS, styles[cell.Style]);
                     w.WriteStartElement("", "Borders", SS);
+                    int weight = Convert.ToInt32(cell.Weight ?? 2), color = Convert.ToInt32(cell.ColorIndex ?? 0);
                     foreach (string position in new[] { "Left", "Top", "Right", "Bottom" })
                     {
-                        int weight = Convert.ToInt32(cell.Weight ?? 2), color = Convert.ToInt32(cell.ColorIndex ?? 0);
                         w.WriteStartElement("", "Border", SS);
                         w.WriteAttributeString("ss", "Position", SS, position);
                         w.WriteAttributeString("ss", "LineStyle", SS, cell.LineStyle.ToString().Substring(2));
