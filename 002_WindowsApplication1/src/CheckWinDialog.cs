@@ -55,7 +55,7 @@ namespace WindowsApplication1
                 foreach (string s in ticket.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     int n = int.Parse(s);
-                    if (result.Contains(n))
+                    if (result.Contains(n) && !hits.Contains(n))
                         hits.Add(n);
                     else if (n == bonus)
                         bonushit = true;

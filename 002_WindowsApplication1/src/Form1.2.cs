@@ -460,6 +460,7 @@ namespace WindowsApplication1 {
 			// 
 			// printDialog2
 			// 
+			this.printDialog2.Document = this.printDocument2;
 			this.printDialog2.UseEXDialog = true;
 			// 
 			// button4

@@ -206,6 +206,8 @@ namespace WindowsApplication1
             label3.Text = "";
             txtlabel.Visible = true;
             progressBar1.Visible = true;
+            txtlabel.BringToFront();
+            progressBar1.BringToFront();
             backgroundWorker1.RunWorkerAsync(100);            
         }
 
@@ -495,6 +497,7 @@ namespace WindowsApplication1
             int res;
             mmu = mul;
             rownum = mmu * 10000;
+            listBox1.BeginUpdate();
             // Page mul covers lstlon indexes mul*10000 up to mul*10000+9999, clipped to the list
             // end.
             for (int i = rownum; i < 10000 + (10000 * mmu); i++)
@@ -521,6 +524,7 @@ namespace WindowsApplication1
                 linecnt++;
 
             }
+            listBox1.EndUpdate();
             listBox1.Refresh();
 
             // With no results the pager is cleared and every navigation button disabled.
@@ -592,6 +596,7 @@ namespace WindowsApplication1
                 listBox1.Items.Remove(o1);
                 
             }            
+            listBox1.ClearSelected();
             
             int cnt2 = listBox2.Items.Count;
             label14.Text = string.Format("選択数は{0}組", cnt2);
@@ -630,6 +635,7 @@ namespace WindowsApplication1
 
             }
             listboxprint(mmu);
+            listBox2.TopIndex = 0;
             foreach (Object o1 in CopyListBox.Items)
             {
                 listBox2.Items.Remove(o1);
@@ -677,6 +683,7 @@ namespace WindowsApplication1
 
                 CopyListBox.Items.Add(o);            
             }
+            listBox2.TopIndex = 0;
             foreach (Object o1 in CopyListBox.Items)
             {
                 listBox2.Items.Remove(o1);
@@ -834,7 +841,10 @@ namespace WindowsApplication1
             this.loto6TableAdapter.Fill(this.lOTO6AnalyzeDataSet.loto6);
            
             bighit.Clear();
-            firsthit.Clear(); lt.Clear(); firstbonushit.Clear(); secondhit.Clear();
+            firsthit.Clear();
+            lt.Clear();
+            firstbonushit.Clear();
+            secondhit.Clear();
             
             {
                 LOTO6AnalyzeDataSet ds = lOTO6AnalyzeDataSet;

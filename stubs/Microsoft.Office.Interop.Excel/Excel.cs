@@ -18,25 +18,22 @@ namespace Microsoft.Office.Interop.Excel
     {
         Workbooks Workbooks { get; }
         Names Names { get; }
-        bool Visible { get; set; }
+        bool Visible { set; }
         Range get_Range(object Cell1, object Cell2);
     }
 
     public class ApplicationClass : _Application
     {
         readonly Workbooks workbooks = new Workbooks();
-        bool visible;
 
         public Workbooks Workbooks { get { return workbooks; } }
         public Names Names { get { return workbooks.Active.Names; } }
 
         public bool Visible
         {
-            get { return visible; }
             set
             {
-                visible = value;
-                if (visible) Console.WriteLine(workbooks.Active.Save());
+                if (value) Console.WriteLine(workbooks.Active.Save());
             }
         }
 
@@ -279,7 +276,6 @@ namespace Microsoft.Office.Interop.Excel
         // Excel は数字に見える文字列を数値として入れる
         public object Value2
         {
-            get { return Sheet.At(Row, Column).Value; }
             set
             {
                 double d;
@@ -313,26 +309,22 @@ namespace Microsoft.Office.Interop.Excel
     public class Borders
     {
         readonly Range range;
-        object weight, colorIndex, lineStyle;
 
         internal Borders(Range range) { this.range = range; }
 
         public object Weight
         {
-            get { return weight; }
-            set { weight = value; range.Each((r, c) => range.Sheet.At(r, c).Weight = value); }
+            set { range.Each((r, c) => range.Sheet.At(r, c).Weight = value); }
         }
 
         public object ColorIndex
         {
-            get { return colorIndex; }
-            set { colorIndex = value; range.Each((r, c) => range.Sheet.At(r, c).ColorIndex = value); }
+            set { range.Each((r, c) => range.Sheet.At(r, c).ColorIndex = value); }
         }
 
         public object LineStyle
         {
-            get { return lineStyle; }
-            set { lineStyle = value; range.Each((r, c) => range.Sheet.At(r, c).LineStyle = value); }
+            set { range.Each((r, c) => range.Sheet.At(r, c).LineStyle = value); }
         }
     }
 

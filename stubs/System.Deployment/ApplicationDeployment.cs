@@ -234,7 +234,7 @@ namespace System.Deployment.Application
 				}
 				else
 				{
-					operation.PostOperationCompleted(completed, new DownloadFileGroupCompletedEventArgs(error, cancelled, group));
+					operation.PostOperationCompleted(completed, new DownloadFileGroupCompletedEventArgs(error, cancelled));
 				}
 			});
 		}

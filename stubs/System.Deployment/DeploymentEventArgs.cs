@@ -8,7 +8,6 @@ namespace System.Deployment.Application
 	public enum DeploymentProgressState
 	{
 		DownloadingDeploymentInformation,
-		DownloadingApplicationInformation,
 		DownloadingApplicationFiles,
 	}
 
@@ -64,12 +63,9 @@ namespace System.Deployment.Application
 
 	public class DownloadFileGroupCompletedEventArgs : AsyncCompletedEventArgs
 	{
-		internal DownloadFileGroupCompletedEventArgs(Exception error, bool cancelled, string group)
+		internal DownloadFileGroupCompletedEventArgs(Exception error, bool cancelled)
 			: base(error, cancelled, null)
 		{
-			this.Group = group;
 		}
-
-		public string Group { get; private set; }
 	}
 }

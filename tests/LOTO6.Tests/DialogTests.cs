@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LOTO6.Tests
 {
-    /// <summary>The main window's small dialogs (issues 5 and 6), opened through Form1's own handlers.</summary>
+    /// <summary>The main window's small dialogs, opened through Form1's own handlers.</summary>
     public class DialogTests : IDisposable
     {
         static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(Form1).Assembly
@@ -141,7 +141,7 @@ namespace LOTO6.Tests
         public void CheckWinGivesEachTicketItsPrizeAndRefusesABadResult()
         {
             FormDriver.Get<ListBox>(form, "listBox2").Items.AddRange(new object[] {
-                "1,2,3,4,5,6,", "1,2,3,4,5,7,", "1,2,3,4,5,8,", "1,2,3,4,7,8,", "1,2,3,7,8,9,", "1,2,7,8,9,10," });
+                "1,2,3,4,5,6,", "1,2,3,4,5,7,", "1,2,3,4,5,8,", "1,2,3,4,7,8,", "1,2,3,7,8,9,", "1,2,7,8,9,10,", "1,1,2,3,4,5," });
             Loto last = Form1.bighit[Form1.bighit.Count - 1];
             string kai = null, bonus = null;
             Dictionary<string, string> prizes = new Dictionary<string, string>();
@@ -174,6 +174,7 @@ namespace LOTO6.Tests
             Assert.Equal("4等", prizes["1,2,3,4,7,8"]);
             Assert.Equal("5等", prizes["1,2,3,7,8,9"]);
             Assert.Equal("はずれ", prizes["1,2,7,8,9,10"]);
+            Assert.Equal("3等", prizes["1,1,2,3,4,5"]);   // a loaded ticket may repeat a number; it counts once
         }
 
         [Fact]

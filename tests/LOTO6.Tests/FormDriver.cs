@@ -45,15 +45,16 @@ namespace LOTO6.Tests
     }
 
     /// <summary>
-    /// Runs an action on the first open form of type T once it is shown: drives a modal dialog
-    /// (ShowDialog) from inside its own message loop. The action should end by closing the form.
+    /// Runs an action on the first open form of type T (and, if given, that fits the filter) once it
+    /// is shown: drives a modal dialog (ShowDialog) from inside its own message loop. The action
+    /// should end by closing the form.
     /// </summary>
     public sealed class ModalDriver<T> : IDisposable where T : Form
     {
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
         public bool Ran;
 
-        public ModalDriver(Action<T> action)
+        public ModalDriver(Action<T> action, Func<T, bool> filter = null)
         {
             timer.Interval = 50;
             timer.Tick += delegate
@@ -61,7 +62,7 @@ namespace LOTO6.Tests
                 foreach (Form f in Application.OpenForms)
                 {
                     T form = f as T;
-                    if (form == null || !form.Visible || Ran) continue;
+                    if (form == null || !form.Visible || Ran || (filter != null && !filter(form))) continue;
                     Ran = true;
                     timer.Stop();
                     action(form);

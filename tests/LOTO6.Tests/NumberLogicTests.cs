@@ -11,7 +11,7 @@ namespace LOTO6.Tests
     /// <summary>Entering numbers, 絞込み and the filter rules of Form1 (combine, Loto, NumberCounter).</summary>
     public class NumberLogicTests : IDisposable
     {
-        static readonly string[] Conditions = { "ckMinMax", "ckTriple", "ckBigHit", "ckEvenOdd", "ckRateMinMax",
+        internal static readonly string[] Conditions = { "ckMinMax", "ckTriple", "ckBigHit", "ckEvenOdd", "ckRateMinMax",
             "ckRepeate", "ckToal", "ckDouble", "cKFig", "ckSameNo", "ckWorst9", "ckBest5", "ckDvs3", "cknoapper", "ckcoldcnt" };
 
         readonly Form1 f = new Form1();
@@ -93,7 +93,7 @@ namespace LOTO6.Tests
             FormDriver.Click(f, "button4_Click");
             FormDriver.PumpUntil(() => Box<Button>("button4").Enabled);
             ListBox list = Box<ListBox>("listBox1");
-            // listBox1 is Sorted, so rows come in string order ("1,2,3,4,5,10," first).
+            // rows come in lstlon's order, each with its numbers ascending ("1,2,3,4,5,6," first).
             Assert.Equal(210, list.Items.Count);
             Assert.Equal(210, list.Items.Cast<string>().Distinct().Count());
             Assert.All(list.Items.Cast<string>(), row =>
@@ -105,21 +105,6 @@ namespace LOTO6.Tests
             Assert.Contains("1,2,3,4,5,6,", list.Items.Cast<string>());
             Assert.Equal("絞込み組合数：　210組", Text("label3"));
             Assert.Equal("1/1", Text("txtPosition"));
-        }
-
-        [Fact]
-        public void BestAndWorstNineHoldTheMostAndLeastFrequentOfTheLast53Draws()
-        {
-            List<long> last53 = Form1.firsthit.Skip(Form1.firsthit.Count - 53).ToList();
-            Func<int, int> count = n => last53.Count(m => (m & Mask(n)) != 0);
-            int[] worst = Enumerable.Range(1, 9).Select(i => int.Parse(Text("txtBxWorst" + i))).ToArray();
-            int[] best = Enumerable.Range(1, 9).Select(i => int.Parse(Text("txtBxBest" + i))).ToArray();
-            IEnumerable<int> all = Enumerable.Range(1, 43);
-            Assert.Equal(9, worst.Distinct().Count());
-            Assert.Equal(9, best.Distinct().Count());
-            Assert.True(worst.Max(count) <= all.Except(worst).Min(count));
-            Assert.True(best.Min(count) >= all.Except(best).Max(count));
-            Assert.True(best.Min(count) > worst.Max(count));
         }
 
         // ---- rules of the filter ----

@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using WindowsApplication1;
 using Xunit;
@@ -138,6 +139,25 @@ namespace LOTO6.Tests
                 for (int i = 0; i < 5; i++) AssertSlot(pages[0], i, sets[i], 20, 30);
                 AssertSlot(pages[0], 5, null, 20, 30);
             }
+        }
+
+        [Fact]
+        public void ListPrintDialogChoicesReachTheListDocument()
+        {
+            Purchase(Cards.Select(Ticket));
+            PrintDialog dialog = FormDriver.Get<PrintDialog>(form, "printDialog2");
+            Func<string, object> part = name => typeof(PrintDialog)
+                .GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            using (ModalDriver<Form> driver = new ModalDriver<Form>(f =>
+            {
+                ((NumericUpDown)part("updown_copies")).Value = 2;
+                ((Button)part("accept_button")).PerformClick();
+            }, f => f.GetType().Name == "DialogForm"))
+            {
+                FormDriver.Click(form, "一覧表印刷ToolStripMenuItem_Click");
+                Assert.True(driver.Ran);
+            }
+            Assert.Equal(2, FormDriver.Get<PrintDocument>(form, "printDocument2").PrinterSettings.Copies);
         }
 
         // True when the box at (x, y) holds exactly this text (or nothing, for ""): the same text
