@@ -31,6 +31,22 @@ namespace LOTO6.Tests
             target.GetType().GetField(field, All).SetValue(target, value);
         }
 
+        /// <summary>
+        /// Runs the form's handler and, once the common dialog (file, print) it shows is up, the action on
+        /// that dialog's own controls, read by field name from the dialog class T.
+        /// </summary>
+        public static void InCommonDialog<T>(object form, string handler, string dialogField, Action<Func<string, object>> action)
+            where T : CommonDialog
+        {
+            T dialog = Get<T>(form, dialogField);
+            Func<string, object> part = name => typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            using (ModalDriver<Form> driver = new ModalDriver<Form>(f => action(part), f => f.GetType().Name == "DialogForm"))
+            {
+                Click(form, handler);
+                Assert.True(driver.Ran);
+            }
+        }
+
         /// <summary>Pumps the message loop until the condition holds (background workers report here).</summary>
         public static void PumpUntil(Func<bool> done, int timeoutMs = 60000)
         {

@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using WindowsApplication1;
 using Xunit;
@@ -145,18 +144,11 @@ namespace LOTO6.Tests
         public void ListPrintDialogChoicesReachTheListDocument()
         {
             Purchase(Cards.Select(Ticket));
-            PrintDialog dialog = FormDriver.Get<PrintDialog>(form, "printDialog2");
-            Func<string, object> part = name => typeof(PrintDialog)
-                .GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-            using (ModalDriver<Form> driver = new ModalDriver<Form>(f =>
+            FormDriver.InCommonDialog<PrintDialog>(form, "一覧表印刷ToolStripMenuItem_Click", "printDialog2", part =>
             {
                 ((NumericUpDown)part("updown_copies")).Value = 2;
                 ((Button)part("accept_button")).PerformClick();
-            }, f => f.GetType().Name == "DialogForm"))
-            {
-                FormDriver.Click(form, "一覧表印刷ToolStripMenuItem_Click");
-                Assert.True(driver.Ran);
-            }
+            });
             Assert.Equal(2, FormDriver.Get<PrintDocument>(form, "printDocument2").PrinterSettings.Copies);
         }
 

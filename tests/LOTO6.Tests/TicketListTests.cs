@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using WindowsApplication1;
 using Xunit;
@@ -168,18 +167,11 @@ namespace LOTO6.Tests
         // Runs the handler and, in the file dialog it shows, types the path and presses 開く/保存.
         void WithFile(string handler, string dialog, string path)
         {
-            FileDialog fileDialog = Box<FileDialog>(dialog);
-            Func<string, object> part = name => typeof(FileDialog)
-                .GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fileDialog);
-            using (ModalDriver<Form> driver = new ModalDriver<Form>(f =>
+            FormDriver.InCommonDialog<FileDialog>(form, handler, dialog, part =>
             {
                 ((ComboBox)part("fileNameComboBox")).Text = path;
                 ((Button)part("openSaveButton")).PerformClick();
-            }, f => f.GetType().Name == "DialogForm"))
-            {
-                FormDriver.Click(form, handler);
-                Assert.True(driver.Ran);
-            }
+            });
         }
 
         [Fact]
