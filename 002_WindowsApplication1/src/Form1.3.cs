@@ -428,7 +428,7 @@ namespace WindowsApplication1
                     // MaxLength was cut to 4 only while editing; it is restored here before the
                     // "page/total" text is written back.
                     txtPosition.MaxLength = 3000;
-                    txtPosition.Text = "";
+                    txtPosition.Text = txtPositionText;
                     return;
                 }
                 listboxprint(strInt - 1);
@@ -551,9 +551,8 @@ namespace WindowsApplication1
                 btnFirst.Enabled = true;
 
             }
-            // Next and Last are disabled only on a single page; on the last of several pages the
-            // navigation handlers disable them.
-            if ((tpage == 1) && (mmu + 1 >= tpage))
+            // Next and Last are disabled on the last page.
+            if ((tpage == 1) || (mmu + 1 >= tpage))
             {
                 btnNext.Enabled = false;
                 btnLast.Enabled = false;

@@ -89,7 +89,14 @@ namespace LOTO6.Tests
                 typePage("4");
                 Assert.Equal(new[] { "入力された値が適切でありません。" }, catcher.Texts);
             }
-            Assert.Equal(all.Skip(20000), Rows("listBox1"));
+            shows("3/3", 2);
+
+            // ランダム抽出 on the last page redraws it; ▶ and ▶▶ stay off
+            Box<NumericUpDown>("numericUpDown1").Value = 5;
+            FormDriver.Click(form, "btnRadm_Click");
+            FormDriver.PumpUntil(() => Box<Button>("btnRadm").Enabled);
+            Assert.Equal("3/3", position.Text);
+            Assert.False(Box<Button>("btnNext").Enabled || Box<Button>("btnLast").Enabled);
         }
 
         [Fact]
