@@ -92,9 +92,7 @@ namespace LOTO6.Tests
             shows("3/3", 2);
 
             // ランダム抽出 on the last page redraws it; ▶ and ▶▶ stay off
-            Box<NumericUpDown>("numericUpDown1").Value = 5;
-            FormDriver.Click(form, "btnRadm_Click");
-            FormDriver.PumpUntil(() => Box<Button>("btnRadm").Enabled);
+            RandomDraw(5);
             Assert.Equal("3/3", position.Text);
             Assert.False(Box<Button>("btnNext").Enabled || Box<Button>("btnLast").Enabled);
         }
@@ -149,14 +147,20 @@ namespace LOTO6.Tests
         long[] Draw(int count)
         {
             List<long> before = Lstlon.ToList();
-            Box<NumericUpDown>("numericUpDown1").Value = count;
-            FormDriver.Click(form, "btnRadm_Click");
-            FormDriver.PumpUntil(() => Box<Button>("btnRadm").Enabled);
+            RandomDraw(count);
             long[] drawn = before.Except(Lstlon).ToArray();
             Assert.Equal(count, drawn.Length);
             Assert.Equal(before.Count - count, Lstlon.Count);
             Assert.Equal(Lstlon.Select(Row), Rows("listBox1"));
             return drawn;
+        }
+
+        // ランダム抽出 of count sets, waiting until the draw has ended.
+        void RandomDraw(int count)
+        {
+            Box<NumericUpDown>("numericUpDown1").Value = count;
+            FormDriver.Click(form, "btnRadm_Click");
+            FormDriver.PumpUntil(() => Box<Button>("btnRadm").Enabled);
         }
 
         void RemoveAllScrolledDown(string handler)
