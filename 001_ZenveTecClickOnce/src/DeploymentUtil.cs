@@ -320,7 +320,7 @@ namespace ZenveTec.ClickOnce
 				return false;
 			// Only absolute http and https addresses count as valid. Relative paths and other
 			// schemes are rejected.
-			if (!url.StartsWith("http://") &&
+			if (!url.ToLower().StartsWith("http://") &&
 				!url.ToLower().StartsWith("https://")
 			)
 				return false;

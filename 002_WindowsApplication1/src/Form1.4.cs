@@ -423,7 +423,7 @@ namespace WindowsApplication1
                     y = (k * ystep + ymargin + (ystep * rcount * 5));
                     x = ((10 - (((n - 1) % 10) + 1)) * 25) + xmargin;
 
-                    e.Graphics.DrawLine(new Pen(Color.Black, 4F), x, y, x + 18, y);   // 横線
+                    using (Pen pen = new Pen(Color.Black, 4F)) e.Graphics.DrawLine(pen, x, y, x + 18, y);   // 横線
                     j++;
                 }
                 pcnt++;
@@ -496,7 +496,7 @@ namespace WindowsApplication1
                     y = (k * ystep + ymargin + (ystep * rcount * 5));
                     x = ((10 - (((n - 1) % 10) + 1)) * 25) + xmargin;
 
-                    e.Graphics.DrawLine(new Pen(Color.Black, 4F), x, y, x + 18, y);   // 横線
+                    using (Pen pen = new Pen(Color.Black, 4F)) e.Graphics.DrawLine(pen, x, y, x + 18, y);   // 横線
                     j++;
                 }
                 pcnt++;
@@ -814,6 +814,7 @@ namespace WindowsApplication1
                     Pen blackpen = new Pen(Color.Black, 1);
                     blackpen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                     e.Graphics.DrawLine(blackpen, nextX, basey + (lineheight * w) - 2, nextX + (float)630, basey + (lineheight * w) - 2);
+                    blackpen.Dispose();
                 }
             }
 
