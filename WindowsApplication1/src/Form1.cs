@@ -10,10 +10,6 @@ namespace WindowsApplication1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Components placed in this container are released by Dispose. Anything created outside it
-        /// has to be disposed separately.
-        /// </summary>
         private System.ComponentModel.IContainer components;
 
 
@@ -97,10 +93,6 @@ namespace WindowsApplication1
         private System.Windows.Forms.Button btnshtprint;
         private System.Windows.Forms.Button btnExcel;
 
-        /// <summary>
-        /// Public, with a starting value of 23. Unlike cmbcnt, which starts at zero, this field
-        /// begins with a nonzero value.
-        /// </summary>
         public int combcount = 23;
 
         private System.Windows.Forms.Button btnhelp;
@@ -111,10 +103,6 @@ namespace WindowsApplication1
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip5;
         private System.Windows.Forms.ToolStripMenuItem バーション情報ToolStripMenuItem1;
         private System.Windows.Forms.CheckBox ckWorst9;
-        /// <summary>
-        /// These three arrays have no initializer, so they stay null until assigned. Indexing them
-        /// before that throws a NullReferenceException.
-        /// </summary>
         private System.Windows.Forms.TextBox[] textBoxs1 ;
         private System.Windows.Forms.TextBox[] textBoxs2 ;
         private System.Windows.Forms.TextBox[] textBoxs3;
@@ -173,10 +161,6 @@ namespace WindowsApplication1
         private System.Windows.Forms.TextBox txtnoapp12;
         private System.Windows.Forms.TextBox txtnoapp11;
         private System.Windows.Forms.TextBox txtnoapp10;
-        /// <summary>
-        /// Internal rather than private, so other types in this assembly can read and set this
-        /// control directly.
-        /// </summary>
         internal System.Windows.Forms.NumericUpDown numericUpDown2;
         private System.Windows.Forms.ToolStripMenuItem herupuToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ヘルプToolStripMenuItem;
@@ -186,10 +170,6 @@ namespace WindowsApplication1
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        /// <summary>
-        /// Public, like bindingSource1 and loto6TableAdapter below, so other types can reach the
-        /// form's data objects through this form instance.
-        /// </summary>
         public LOTO6AnalyzeDataSet lOTO6AnalyzeDataSet;
         public System.Windows.Forms.BindingSource bindingSource1;
         public LOTO6AnalyzeDataSetTableAdapters.loto6TableAdapter loto6TableAdapter;
@@ -212,33 +192,14 @@ namespace WindowsApplication1
         bool editflag;
 
         int mmu;
-        /// <summary>
-        /// Null until assigned. Read its Length or elements only after it has been filled.
-        /// </summary>
         long[] ltcopy;
 
-        /// <summary>
-        /// These counters are long instead of int, so they can grow past int.MaxValue without
-        /// overflowing.
-        /// </summary>
         long hit1;
         long hit2;
         long hit3;
         int txtcoldno;
-        /// <summary>
-        /// Set to false explicitly, although that is already the default for an unassigned bool
-        /// field.
-        /// </summary>
         bool bltcn = false;
-        /// <summary>
-        /// Set to zero explicitly, which matches the default. A long holds counts beyond the int
-        /// range.
-        /// </summary>
         long coldnumber = 0;
-        /// <summary>
-        /// These bounds and the divisor values below default to zero until assigned. Any comparison
-        /// that runs before they are set works against zero.
-        /// </summary>
         int EvenMin;
         int EvenMax;
         int Minlarge;
@@ -246,24 +207,13 @@ namespace WindowsApplication1
         int txtbxdv1;
         int txtbxdv2;
         int txtbxdv3;
-        /// <summary>
-        /// These flags default to false until set.
-        /// </summary>
         bool bldv1;
         bool bldv2;
         bool bldv3;
-        /// <summary>
-        /// Public and null until assigned. Code that prints with it must check for null or make
-        /// sure it is set first.
-        /// </summary>
         public System.Drawing.Printing.PageSettings pagesetting1;
 
         int pcnt;
 
-        /// <summary>
-        /// These strings and the array default to null. Concatenation treats null as empty, but
-        /// member calls on them throw.
-        /// </summary>
         string[] stlstbox;
         string st;
         string headline;
@@ -272,11 +222,6 @@ namespace WindowsApplication1
         int page;
         string Excelheadline;
 
-        /// <summary>
-        /// Managed resources are released only when disposing is true, that is, from an explicit
-        /// Dispose call rather than the finalizer. Components held by the container are released
-        /// before base.Dispose tears down the form's own handle and child controls.
-        /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
