@@ -334,7 +334,7 @@ namespace WindowsApplication1 {
 			this.btnPrint.TabIndex = 46;
 			this.btnPrint.Text = "LOTOカード印刷";
 			this.btnPrint.UseVisualStyleBackColor = false;
-			this.btnPrint.Click += new System.EventHandler(this.ｂｔｎPrint_Click);
+			this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
 			// 
 			// contextMenuStrip2
 			// 

@@ -23,60 +23,46 @@ namespace WindowsApplication1
         // 最小/最大値チェック事前処理
         private void minmaxCheckpre()
         {
-            int txtbx1 = int.Parse(txtMin1.Text);
-            int txtbx2 = int.Parse(txtMax1.Text);
-            int txtbx3 = int.Parse(txtMin2.Text);
-            int txtbx4 = int.Parse(txtMax2.Text);
-            int txtbx5 = int.Parse(txtMin3.Text);
-            int txtbx6 = int.Parse(txtMax3.Text);
-            int txtbx7 = int.Parse(txtMin4.Text);
-            int txtbx8 = int.Parse(txtMax4.Text);
-            int txtbx9 = int.Parse(txtMin5.Text);
-            int txtbx10 = int.Parse(txtMax5.Text);
-            int txtbx11 = int.Parse(txtMin6.Text);
-            int txtbx12 = int.Parse(txtMax6.Text);
+            int min1 = int.Parse(txtMin1.Text);
+            int max1 = int.Parse(txtMax1.Text);
+            int min2 = int.Parse(txtMin2.Text);
+            int max2 = int.Parse(txtMax2.Text);
+            int min3 = int.Parse(txtMin3.Text);
+            int max3 = int.Parse(txtMax3.Text);
+            int min4 = int.Parse(txtMin4.Text);
+            int max4 = int.Parse(txtMax4.Text);
+            int min5 = int.Parse(txtMin5.Text);
+            int max5 = int.Parse(txtMax5.Text);
+            int min6 = int.Parse(txtMin6.Text);
+            int max6 = int.Parse(txtMax6.Text);
 
             // Reversed bounds are swapped, so min 10 and max 3 act as the range 3..10.
-            if (txtbx1 > txtbx2) { int tmp = txtbx1; txtbx1 = txtbx2; txtbx2 = tmp; }
-            if (txtbx3 > txtbx4) { int tmp = txtbx3; txtbx3 = txtbx4; txtbx4 = tmp; }
-            if (txtbx5 > txtbx6) { int tmp = txtbx5; txtbx5 = txtbx6; txtbx6 = tmp; }
-            if (txtbx7 > txtbx8) { int tmp = txtbx7; txtbx7 = txtbx8; txtbx8 = tmp; }
-            if (txtbx9 > txtbx10) { int tmp = txtbx9; txtbx9 = txtbx10; txtbx10 = tmp; }
-            if (txtbx11 > txtbx12) { int tmp = txtbx11; txtbx11 = txtbx12; txtbx12 = tmp; }
+            if (min1 > max1) { int tmp = min1; min1 = max1; max1 = tmp; }
+            if (min2 > max2) { int tmp = min2; min2 = max2; max2 = tmp; }
+            if (min3 > max3) { int tmp = min3; min3 = max3; max3 = tmp; }
+            if (min4 > max4) { int tmp = min4; min4 = max4; max4 = tmp; }
+            if (min5 > max5) { int tmp = min5; min5 = max5; max5 = tmp; }
+            if (min6 > max6) { int tmp = min6; min6 = max6; max6 = tmp; }
 
             // Only the first position's minimum is raised to 1 here, which keeps its shift count
             // at zero or more.
-            if (txtbx1 < 1) { txtbx1 = 1; }
-
-            long zero = 0x0000;
-            long two = 0x0001;
+            if (min1 < 1) { min1 = 1; }
 
             // Each bound becomes a single-bit mask 1 << (n - 1), the same encoding a candidate set
             // uses. Comparing two masks as numbers then gives the same order as comparing the
             // numbers. 5 gives 16, and 43 uses bit 42, which still fits in a long.
-            minmaxCheck[0] = zero | (two << (txtbx1 - 1));
-            two = 0x0001;
-            minmaxCheck[1] = zero | (two << (txtbx2 - 1));
-            two = 0x0001;
-            minmaxCheck[2] = zero | (two << (txtbx3 - 1));
-            two = 0x0001;
-            minmaxCheck[3] = zero | (two << (txtbx4 - 1));
-            two = 0x0001;
-            minmaxCheck[4] = zero | (two << (txtbx5 - 1));
-            two = 0x0001;
-            minmaxCheck[5] = zero | (two << (txtbx6 - 1));
-            two = 0x0001;
-            minmaxCheck[6] = zero | (two << (txtbx7 - 1));
-            two = 0x0001;
-            minmaxCheck[7] = zero | (two << (txtbx8 - 1));
-            two = 0x0001;
-            minmaxCheck[8] = zero | (two << (txtbx9 - 1));
-            two = 0x0001;
-            minmaxCheck[9] = zero | (two << (txtbx10 - 1));
-            two = 0x0001;
-            minmaxCheck[10] = zero | (two << (txtbx11 - 1));
-            two = 0x0001;
-            minmaxCheck[11] = zero | (two << (txtbx12 - 1));
+            minmaxCheck[0] = 1L << (min1 - 1);
+            minmaxCheck[1] = 1L << (max1 - 1);
+            minmaxCheck[2] = 1L << (min2 - 1);
+            minmaxCheck[3] = 1L << (max2 - 1);
+            minmaxCheck[4] = 1L << (min3 - 1);
+            minmaxCheck[5] = 1L << (max3 - 1);
+            minmaxCheck[6] = 1L << (min4 - 1);
+            minmaxCheck[7] = 1L << (max4 - 1);
+            minmaxCheck[8] = 1L << (min5 - 1);
+            minmaxCheck[9] = 1L << (max5 - 1);
+            minmaxCheck[10] = 1L << (min6 - 1);
+            minmaxCheck[11] = 1L << (max6 - 1);
         }
 
         // 最大/最小値チェック
@@ -247,13 +233,13 @@ namespace WindowsApplication1
 
         private void RateMinMaxckpre()
         {
-            Minlarge = int.Parse(txtMinLarge.Text);
+            MinLarge = int.Parse(txtMinLarge.Text);
             MaxLarge = int.Parse(txtMaxLarge.Text);
 
-            if (Minlarge > MaxLarge)
+            if (MinLarge > MaxLarge)
             {
-                int tmp = Minlarge;
-                Minlarge = MaxLarge;
+                int tmp = MinLarge;
+                MinLarge = MaxLarge;
                 MaxLarge = tmp;
             }
         }
@@ -263,7 +249,7 @@ namespace WindowsApplication1
         {
             if (ckRateMinMax.Checked)
             {
-                int LargeSmlcount = 0;
+                int largeCount = 0;
                 for (int i = 0; i < 43; i++)
                 {
                     if ((lon & 0x01) == 1)
@@ -271,12 +257,12 @@ namespace WindowsApplication1
                         // i >= 21 means the numbers 22 to 43 count as large.
                         if (i >= 21)
                         {
-                            LargeSmlcount += 1;
+                            largeCount += 1;
                         }
                     }
                     lon >>= 1;
                 }
-                if ((LargeSmlcount < Minlarge) || (LargeSmlcount > MaxLarge))
+                if ((largeCount < MinLarge) || (largeCount > MaxLarge))
                 {
                     return true;
                 }
@@ -360,8 +346,7 @@ namespace WindowsApplication1
         // 指定されたプリンタによる印刷のテスト
         private void テスト印刷ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int cnt = listBox2.Items.Count;
-            if (cnt == 0)
+            if (listBox2.Items.Count == 0)
             {
                 MessageBox.Show("印刷するデータがありません");
                 return;
@@ -379,7 +364,6 @@ namespace WindowsApplication1
 
         private void printDocument3_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Font font = new Font("MS Pゴジック", 15); //　フォント
             e.HasMorePages = true;
 
             float ystep = 16.6F;
@@ -396,26 +380,25 @@ namespace WindowsApplication1
             string Str_Text;
 
             //配列
-            int[] slctwr = new int[6];
+            int[] numbers = new int[6];
 
             // 印刷処理
             while (j < 25 && pcnt < itemCount)
             {
                 Str_Text = (string)listBox2.Items[pcnt];
                 Str_Text = Str_Text.Trim();
-                string context = Str_Text;
                 // List entries end with a comma ("1,5,...,43,"), so Split yields seven parts and
                 // only the first six are read.
-                String[] words = context.Split(',');
+                String[] words = Str_Text.Split(',');
 
                 for (int i = 0; i < 6; i++)
                 {
-                    slctwr[i] = int.Parse(words[i]);
+                    numbers[i] = int.Parse(words[i]);
                 }
 
                 for (int i = 0; i < 6; i++)
                 {
-                    int n = slctwr[i];
+                    int n = numbers[i];
                     // Each set takes a block of five rows, ystep apart, with ten columns counted
                     // from the right. 23 lands in row 2 at x = (10 - 3) * 25 = 175 plus the
                     // margin.
@@ -458,7 +441,6 @@ namespace WindowsApplication1
 
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Font font = new Font("MS Pゴジック", 15); //　フォント
 
             float ystep = 16.6F;
             float xmargin = Properties.Settings.Default.MarginLeft; //　印刷の左開始位置
@@ -472,7 +454,7 @@ namespace WindowsApplication1
             string Str_Text;
 
             //配列
-            int[] slctwr = new int[6];
+            int[] numbers = new int[6];
 
             // 印刷処理
             while (j < 25 && pcnt < itemCount)
@@ -481,17 +463,16 @@ namespace WindowsApplication1
                 // continues with the next set.
                 Str_Text = (string)listBox2.Items[pcnt];
                 Str_Text = Str_Text.Trim();
-                string context = Str_Text;
-                String[] words = context.Split(',');
+                String[] words = Str_Text.Split(',');
 
                 for (int i = 0; i < 6; i++)
                 {
-                    slctwr[i] = int.Parse(words[i]);
+                    numbers[i] = int.Parse(words[i]);
                 }
 
                 for (int i = 0; i < 6; i++)
                 {
-                    int n = slctwr[i];
+                    int n = numbers[i];
                     int k = (n - 1) / 10;
                     y = (k * ystep + ymargin + (ystep * rcount * 5));
                     x = ((10 - (((n - 1) % 10) + 1)) * 25) + xmargin;
@@ -514,11 +495,10 @@ namespace WindowsApplication1
             }
         }
 
-        // テスト印刷
-        private void ｂｔｎPrint_Click(object sender, EventArgs e)
+        // LOTOカード印刷
+        private void btnPrint_Click(object sender, EventArgs e)
         {
-            int cnt = listBox2.Items.Count;
-            if (cnt == 0)
+            if (listBox2.Items.Count == 0)
             {
                 MessageBox.Show("印刷するデータがありません");
                 return;
@@ -580,10 +560,10 @@ namespace WindowsApplication1
 
             for (int i = 0; i < num && listBox1.Items.Count >= 1; i++)
             {
-                int pei = rand.Next(0, lstlon.Count);
+                int pick = rand.Next(0, lstlon.Count);
 
                 StringBuilder strbuild = new StringBuilder(18);
-                long l = lstlon[pei];
+                long l = lstlon[pick];
 
                 // Decodes bits in ascending order into "n1,n2,...,n6,", with the trailing comma
                 // the print and Excel code split on.
@@ -591,15 +571,14 @@ namespace WindowsApplication1
                 {
                     if ((l & 0x01) == 1)
                     {
-                        int j = index + 1;
-                        strbuild.Append(j.ToString() + ",");
+                        strbuild.Append((index + 1).ToString() + ",");
                     }
                     l = l >> 1;//右にシフトして次のビットに
                 }
                 stlstbox[i] = strbuild.ToString();
                 // The drawn set is removed from lstlon, so no set repeats in this run or in later
                 // runs.
-                lstlon.RemoveAt(pei);
+                lstlon.RemoveAt(pick);
             }
         }
 
@@ -611,10 +590,9 @@ namespace WindowsApplication1
             listBox2.Items.AddRange(stlstbox);
             
             // セルに保存時に必要
-            listboxprint(mmu);
+            listboxprint(currentPage);
 
-            int n = listBox2.Items.Count;
-            label14.Text = string.Format("選択数は{0}組", n);
+            label14.Text = string.Format("選択数は{0}組", listBox2.Items.Count);
 
             btnRadm.Enabled = true;
             btnRadm.BackColor = Color.Aquamarine;
@@ -637,7 +615,7 @@ namespace WindowsApplication1
             st = "";
 
             textBox1.Clear();
-            int n, pei;
+            int n, pick;
             int num = (int)numericUpDown2.Value;
 
             // 乱数の初期化
@@ -654,9 +632,9 @@ namespace WindowsApplication1
             {
                 // Each pick removes its number from the pool, so no number repeats; num is
                 // expected to be 43 or less.
-                pei = rand.Next(list.Count);
-                n = list[pei];
-                list.RemoveAt(pei);
+                pick = rand.Next(list.Count);
+                n = list[pick];
+                list.RemoveAt(pick);
                 st = st + n.ToString() + ", ";
             }
 
@@ -758,7 +736,7 @@ namespace WindowsApplication1
             pagescnt = (int)System.Math.Ceiling(itemCount / 120.0);
 
             // フォントはこれで...
-            font = new Font("MS Pゴジック", 12);
+            font = new Font("ＭＳ Ｐゴシック", 12);
             // 行間のスペースも
             float lineheight = font.Height + 5;
 
@@ -773,10 +751,10 @@ namespace WindowsApplication1
             string printFooterFormat = string.Format("{0}/{1}ページ", page, pagescnt);
 
             // 見出しを描く
-            e.Graphics.DrawString(printString, new Font("ＭＳ　ゴジック", 18), Brushes.Black, x, y - 15);
+            e.Graphics.DrawString(printString, new Font("ＭＳ ゴシック", 18), Brushes.Black, x, y - 15);
 
             // 見出しの下に線を引く
-            e.Graphics.DrawLine(Pens.Black, x, y + 15, x + (float)630, y + 15);
+            e.Graphics.DrawLine(Pens.Black, x, y + 15, x + 630, y + 15);
 
             // 見出し下のテキスト行の開始位置
             float basey = y + 20;
@@ -813,21 +791,20 @@ namespace WindowsApplication1
                 {
                     Pen blackpen = new Pen(Color.Black, 1);
                     blackpen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-                    e.Graphics.DrawLine(blackpen, nextX, basey + (lineheight * w) - 2, nextX + (float)630, basey + (lineheight * w) - 2);
+                    e.Graphics.DrawLine(blackpen, nextX, basey + (lineheight * w) - 2, nextX + 630, basey + (lineheight * w) - 2);
                     blackpen.Dispose();
                 }
             }
 
             // フッターを描く
-            e.Graphics.DrawString(printFooterFormat, new Font("ＭＳ　ゴジック", 10), Brushes.Black, (float)680, 1085);
+            e.Graphics.DrawString(printFooterFormat, new Font("ＭＳ ゴシック", 10), Brushes.Black, 680, 1085);
 
             page += 1;
 
             // The total is printed below the last set, and only on the final page.
             if (pcnt2 == itemCount)
             {
-                string n = string.Format("総購入数{0}口", pcnt2);
-                e.Graphics.DrawString(n, font, Brushes.Black, nextX, basey + (lineheight * w));
+                e.Graphics.DrawString(string.Format("総購入数{0}口", pcnt2), font, Brushes.Black, nextX, basey + (lineheight * w));
             }
 
             k = 0;
@@ -913,11 +890,11 @@ namespace WindowsApplication1
                 Workbook xlWorkbook;
                 
                 // テンプレートを開く
-                string pass = System.Windows.Forms.Application.StartupPath;
-                pass += "\\LOTO6.xlt";
+                string templatePath = System.Windows.Forms.Application.StartupPath;
+                templatePath += "\\LOTO6.xlt";
                 // LOTO6.xlt must sit next to the executable. It supplies the names hitcount and
                 // number used below.
-                xlWorkbook = xlApp.Workbooks.Open(pass, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                xlWorkbook = xlApp.Workbooks.Open(templatePath, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                 xlSheets = xlWorkbook.Sheets;
                 Worksheet xlWorksheet = (Worksheet)xlWorkbook.Sheets[1];
 
@@ -951,14 +928,13 @@ Missing.Value);
                 // The whole grid is filled first and written to the sheet in one call instead of
                 // cell by cell.
                 double[,] arr = new double[listBox2.Items.Count, 6];
-                for (long j = 0; j < listBox2.Items.Count; j++)
+                for (int j = 0; j < listBox2.Items.Count; j++)
                 {
                     string Str_Text;
-                    Str_Text = (string)listBox2.Items[(int)j];
+                    Str_Text = (string)listBox2.Items[j];
                     Str_Text = Str_Text.Trim();
-                    string context = Str_Text;
-                    String[] words = context.Split(',');
-                    for (long i = 0; i < 6; i++)
+                        String[] words = Str_Text.Split(',');
+                    for (int i = 0; i < 6; i++)
                     {
                         arr[j, i] = int.Parse(words[i]);
                     }
@@ -1019,11 +995,11 @@ Missing.Value);
             if (ky == '\r') // EnterはShiftJIS\rで取得される
             {
                 int result;
-                bool num = int.TryParse(cn, out result);
-                if (!num)
+                bool parsed = int.TryParse(cn, out result);
+                if (!parsed)
                 {
                     MessageBox.Show("空白です数字を入力してください。");
-                    return num;
+                    return parsed;
                 }
             }
             return true;

@@ -598,8 +598,7 @@ namespace WindowsApplication1
             sr.Close();
             // The count shown is the number of lines read, so every line of the file adds one
             // ticket.
-            int x = listBox2.Items.Count;//読み込んだ数
-            this.label14.Text = string.Format("選択数は{0}組", x);//読み込んだ数
+            this.label14.Text = string.Format("選択数は{0}組", listBox2.Items.Count);//読み込んだ数
           }
           catch (FormatException fex)
           {

@@ -340,10 +340,10 @@ namespace WindowsApplication1
         private void btnNext_Click(object sender, EventArgs e)
         {
             
-            mmu = mmu + 1;
-            txtPosition.Text = String.Format("{0}{1}{2}","", mmu + 1, "/" + tpage);
-            listboxprint(mmu);
-            if (mmu + 1 >= tpage)
+            currentPage = currentPage + 1;
+            txtPosition.Text = String.Format("{0}{1}{2}","", currentPage + 1, "/" + tpage);
+            listboxprint(currentPage);
+            if (currentPage + 1 >= tpage)
             {
                 btnNext.Enabled = false;
                 btnLast.Enabled = false;
@@ -363,10 +363,10 @@ namespace WindowsApplication1
         private void btnPrevious_Click(object sender, EventArgs e)
         {
             
-            mmu--;
-            txtPosition.Text = String.Format("{0}{1}{2}", "", mmu+1, "/" + tpage);
-            listboxprint(mmu);
-            if (mmu < 1)
+            currentPage--;
+            txtPosition.Text = String.Format("{0}{1}{2}", "", currentPage+1, "/" + tpage);
+            listboxprint(currentPage);
+            if (currentPage < 1)
             {
                 btnPrevious.Enabled = false;
                 btnFirst.Enabled = false;
@@ -495,12 +495,12 @@ namespace WindowsApplication1
             int linecnt = 0;
             long lon;
             int res;
-            mmu = mul;
-            rownum = mmu * 10000;
+            currentPage = mul;
+            rownum = currentPage * 10000;
             listBox1.BeginUpdate();
             // Page mul covers lstlon indexes mul*10000 up to mul*10000+9999, clipped to the list
             // end.
-            for (int i = rownum; i < 10000 + (10000 * mmu); i++)
+            for (int i = rownum; i < 10000 + (10000 * currentPage); i++)
             {
                 if (i >= lstlon.Count)
                     break;
@@ -539,8 +539,8 @@ namespace WindowsApplication1
                     btnLast.Enabled = false;
                 return;
             }
-            txtPosition.Text = String.Format("{0}{1}{2}", "", mmu + 1, "/" + tpage);
-            if (mmu == 0)
+            txtPosition.Text = String.Format("{0}{1}{2}", "", currentPage + 1, "/" + tpage);
+            if (currentPage == 0)
             {
                 btnPrevious.Enabled = false;
                 btnFirst.Enabled = false;
@@ -552,7 +552,7 @@ namespace WindowsApplication1
 
             }
             // Next and Last are disabled on the last page.
-            if ((tpage == 1) || (mmu + 1 >= tpage))
+            if ((tpage == 1) || (currentPage + 1 >= tpage))
             {
                 btnNext.Enabled = false;
                 btnLast.Enabled = false;
@@ -586,7 +586,7 @@ namespace WindowsApplication1
                 // The index into lstlon is page offset plus position in the box, less the rows already
                 // taken out of lstlon; the whole page of 10000 sits in listBox1 in lstlon order.
                 pos = listBox1.Items.IndexOf(o) - (CopyListBox.Items.Count - 1);
-                lstlon.RemoveAt(pos + (mmu*10000));
+                lstlon.RemoveAt(pos + (currentPage*10000));
             }
             foreach(Object o1 in CopyListBox.Items)
             {
@@ -597,8 +597,7 @@ namespace WindowsApplication1
             }            
             listBox1.ClearSelected();
             
-            int cnt2 = listBox2.Items.Count;
-            label14.Text = string.Format("選択数は{0}組", cnt2);
+            label14.Text = string.Format("選択数は{0}組", listBox2.Items.Count);
         }
         #endregion
         #region Delete btn
@@ -633,7 +632,7 @@ namespace WindowsApplication1
                 
 
             }
-            listboxprint(mmu);
+            listboxprint(currentPage);
             listBox2.TopIndex = 0;
             foreach (Object o1 in CopyListBox.Items)
             {
@@ -641,8 +640,7 @@ namespace WindowsApplication1
 
                 
             }
-            int cnt2 = listBox2.Items.Count;
-            label14.Text = string.Format("選択数は{0}組", cnt2);
+            label14.Text = string.Format("選択数は{0}組", listBox2.Items.Count);
         }
         #endregion
         #region ContextMenu
@@ -688,8 +686,7 @@ namespace WindowsApplication1
                 listBox2.Items.Remove(o1);
 
             }
-            int cnt2 = listBox2.Items.Count;
-            label14.Text = string.Format("選択数は{0}組", cnt2);
+            label14.Text = string.Format("選択数は{0}組", listBox2.Items.Count);
         }
 
         #endregion

@@ -191,7 +191,7 @@ namespace WindowsApplication1
 
         bool editflag;
 
-        int mmu;
+        int currentPage;
         long[] ltcopy;
 
         long hit1;
@@ -202,7 +202,7 @@ namespace WindowsApplication1
         long coldnumber = 0;
         int EvenMin;
         int EvenMax;
-        int Minlarge;
+        int MinLarge;
         int MaxLarge;
         int txtbxdv1;
         int txtbxdv2;

@@ -173,7 +173,7 @@ namespace LOTO6.Tests
         {
             string[] tickets = Purchase(Enumerable.Range(0, 130)
                 .Select(i => Ticket(Enumerable.Range(0, 6).Select(j => (i + 7 * j) % 43 + 1).OrderBy(n => n).ToArray())));
-            Font font = new Font("MS Pゴジック", 12), footer = new Font("ＭＳ　ゴジック", 10);
+            Font font = new Font("ＭＳ Ｐゴシック", 12), footer = new Font("ＭＳ ゴシック", 10);
             float line = font.Height + 5, top = MarginBounds.Top + 20;
             Func<Bitmap, int, string, bool> cell = (page, k, text) =>
                 Shows(page, text, font, MarginBounds.Left + 220 * (k / 40), top + line * (k % 40), 210, (int)line - 3);
@@ -183,7 +183,7 @@ namespace LOTO6.Tests
                 List<Bitmap> pages = Print("printDocument2");
 
                 Assert.Equal(2, pages.Count);
-                Assert.True(Shows(pages[0], form.headlineText, new Font("ＭＳ　ゴジック", 18), MarginBounds.Left, MarginBounds.Top - 15, 600, 28), "headline");
+                Assert.True(Shows(pages[0], form.headlineText, new Font("ＭＳ ゴシック", 18), MarginBounds.Left, MarginBounds.Top - 15, 600, 28), "headline");
                 foreach (int k in new[] { 0, 39, 40, 79, 80, 119 }) Assert.True(cell(pages[0], k, tickets[k]), "item " + k);
                 Assert.True(Shows(pages[0], "1/2ページ", footer, 680, 1085, 140, 14), "footer 1");
                 Assert.True(Shows(pages[0], "", font, MarginBounds.Left + 440, top + line * 40, 130, (int)line - 3), "no total yet"); // left of the footer
