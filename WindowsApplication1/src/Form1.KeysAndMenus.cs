@@ -42,8 +42,8 @@ namespace WindowsApplication1
       {//Enterキーが押された場合
         // int.Parse throws on an empty box or on non-numeric text. The range here is 1..43, the
         // span of lottery numbers, because this box bounds the sixth number.
-        int amouncnt = int.Parse(txtMin6.Text);
-        if (amouncnt < 1 || amouncnt > 43)
+        int txtbx = int.Parse(txtMin6.Text);
+        if (txtbx < 1 || txtbx > 43)
         {
           MessageBox.Show("入力数字は[１～４３]の範囲で入力");
           return;
@@ -65,8 +65,8 @@ namespace WindowsApplication1
       }
       if (kc == 13)
       {//Enterキーが押された場合
-        int amouncnt = int.Parse(txtMax6.Text);
-        if (amouncnt < 1 || amouncnt > 43)
+        int txtbx = int.Parse(txtMax6.Text);
+        if (txtbx < 1 || txtbx > 43)
         {
           MessageBox.Show("入力数字は[１～４３]の範囲で入力");
           return;
@@ -86,10 +86,10 @@ namespace WindowsApplication1
       }
       if (kc == 13)
       {//Enterキーが押された場合
-        int amouncnt = int.Parse(txtMinEven.Text);
+        int txtbx = int.Parse(txtMinEven.Text);
         // The even-count limit is a count within a six-number pick, so it runs from 0 to 6, not 1
         // to 43.
-        if (amouncnt < 0 || amouncnt > 6)
+        if (txtbx < 0 || txtbx > 6)
         {
           MessageBox.Show("入力数字は[０～６]の範囲で入力");
           return;
@@ -109,8 +109,8 @@ namespace WindowsApplication1
       }
       if (kc == 13)
       {//Enterキーが押された場合
-        int amouncnt = int.Parse(txtMaxEven.Text);
-        if (amouncnt < 0 || amouncnt > 6)
+        int txtbx = int.Parse(txtMaxEven.Text);
+        if (txtbx < 0 || txtbx > 6)
         {
           MessageBox.Show("入力数字は[０～６]の範囲で入力");
           return;
@@ -130,9 +130,9 @@ namespace WindowsApplication1
       }
       if (kc == 13)
       {//Enterキーが押された場合
-        int amouncnt = int.Parse(txtMinLarge.Text);
+        int txtbx = int.Parse(txtMinLarge.Text);
         // The high-number limit is a count within a six-number pick, so it runs from 0 to 6.
-        if (amouncnt < 0 || amouncnt > 6)
+        if (txtbx < 0 || txtbx > 6)
         {
           MessageBox.Show("入力数字は[０～６]の範囲で入力");
           return;
@@ -152,8 +152,8 @@ namespace WindowsApplication1
       }
       if (kc == 13)
       {//Enterキーが押された場合
-        int amouncnt = int.Parse(txtMaxLarge.Text);
-        if (amouncnt < 0 || amouncnt > 6)
+        int txtbx = int.Parse(txtMaxLarge.Text);
+        if (txtbx < 0 || txtbx > 6)
         {
           MessageBox.Show("入力数字は[０～６]の範囲で入力");
           return;
@@ -447,8 +447,7 @@ namespace WindowsApplication1
           MessageBox.Show("入力数字は[１～４３]の範囲で入力");
           return;
         }
-        // There are five boxes in this group, indexed 0..4, so the fifth one wraps focus back to
-        // the first.
+        // Enter in the fifth box wraps focus back to the first.
         this.textBoxs2[0].Focus();
       }
     }
@@ -460,8 +459,7 @@ namespace WindowsApplication1
         this.label16.Text = "";
         return;
       }
-      String cnt = this.listBox1.SelectedItems.Count.ToString();
-      this.label16.Text = "選択数：" + cnt;      
+      this.label16.Text = "選択数：" + this.listBox1.SelectedItems.Count;      
     }
     private void btnAnalyze_Click(object sender, EventArgs e)
     {//当選番号入力画面表示
@@ -552,7 +550,7 @@ namespace WindowsApplication1
       {
         String file = openFileDialog1.FileName;
         String lineLot;
-        String[] splites;
+        String[] fields;
         int intLot;
         int[] suuiti = new int[6];
         List<String> fostrList = new List<String>();
@@ -567,13 +565,11 @@ namespace WindowsApplication1
             // FormatException, and either one ends the whole load with nothing added to the lists.
             while ((lineLot = sr.ReadLine()) != null)
             {
-              intLot = 0;
-              String ln = "";
               lineLot = lineLot.Trim();
-              splites = lineLot.Split(new char[] { ',', ' ' });
+              fields = lineLot.Split(new char[] { ',', ' ' });
               for (intLot = 0; intLot < 6; intLot++)
               {
-                suuiti[intLot] = int.Parse(splites[intLot]);
+                suuiti[intLot] = int.Parse(fields[intLot]);
                 // Any number outside 1..43 throws ApplicationException, which the handler below
                 // reports as an out-of-range error.
                 if (1 > suuiti[intLot] || 43 < suuiti[intLot])
@@ -584,8 +580,7 @@ namespace WindowsApplication1
               Array.Sort(suuiti);
               // After sorting, the six numbers are written ascending with a trailing comma, so "12
               // 3 40 7 1 25" becomes "1,3,7,12,25,40,". Duplicate numbers are kept as they are.
-              ln = string.Format("{0},{1},{2},{3},{4},{5}," + "", suuiti[0], suuiti[1], suuiti[2], suuiti[3], suuiti[4], suuiti[5]);
-              fostrList.Add(ln);
+              fostrList.Add(string.Format("{0},{1},{2},{3},{4},{5},", suuiti[0], suuiti[1], suuiti[2], suuiti[3], suuiti[4], suuiti[5]));
             }//ファイルのデータが最後まで実行される
             // The list boxes are cleared only after every line has parsed and passed the range
             // check, so a failed read leaves the tickets already shown untouched.

@@ -119,8 +119,7 @@ namespace WindowsApplication1
             // 入力数値を入力域へExp.
             for (int i = 0; i < kzu.Count; i++)
             {
-                int tmp1 = int.Parse(kzu[i].Value);
-                kazu.Add(tmp1);
+                kazu.Add(int.Parse(kzu[i].Value));
             }
             kazu.Sort();
 
@@ -199,7 +198,7 @@ namespace WindowsApplication1
             txtBoxExp();
             progressBar1.Minimum = 0;
             // combcount must come from the reduced kazu, since it bounds both the progress bar and
-            // the percent step in DoWork.
+            // the report step in DoWork.
             combcount=(int)cmb1.combination(kazu.Count, 6);
             progressBar1.Maximum = combcount;
             lstlon.Clear();
@@ -221,23 +220,23 @@ namespace WindowsApplication1
             int check = 0;
             long testnum = 0;
             long lontmp = 0;
-            int percent;
+            int reportStep;
             // Progress is reported about 101 times over the run; for fewer than 101 combinations
             // the step is held at 1 so the modulo below never divides by zero.
             if (1 > combcount / 101)
-                percent = 1;
+                reportStep = 1;
             else
-                percent = (int)((combcount / 101));
+                reportStep = combcount / 101;
             
-            int cntre = kazu.Count;
+            int numberCount = kazu.Count;
             BackgroundWorker worker =
                 (BackgroundWorker)sender;
             
             testnum = cmb1.first(6);
             
             // Each candidate is a bitmask over indexes into kazu; the loop ends once nextset
-            // carries a bit into position cntre, i.e. every C(n,6) subset has been visited.
-            while ((testnum & cmb1.last(cntre)) == 0)
+            // carries a bit into position numberCount, i.e. every C(n,6) subset has been visited.
+            while ((testnum & cmb1.last(numberCount)) == 0)
             {
                 check++;
                 lontmp = testnum;  
@@ -247,7 +246,7 @@ namespace WindowsApplication1
                 long lon = 0;
                 // Bit j of testnum selects kazu[j]; lon is rebuilt as a 43-bit mask where bit
                 // (n-1) marks number n, the same layout used by firsthit, lt and lstlon.
-                for (j = 0; j <= cntre; j++)
+                for (j = 0; j <= numberCount; j++)
                 {
                     if ((lontmp & 1) == 1)
                     {
@@ -276,7 +275,7 @@ namespace WindowsApplication1
 
                 // The 1 ms sleep after each report gives the UI thread time to paint the progress
                 // bar.
-                if ((check % percent) == 0)
+                if ((check % reportStep) == 0)
                 {
                     worker.ReportProgress(check);
                     Thread.Sleep(1);                    
@@ -288,8 +287,7 @@ namespace WindowsApplication1
         {
             // ProgressPercentage carries the raw check count, not a percent, so it is scaled by
             // combcount here; e.g. 3000 of 6000 shows 50.
-            string strper = string.Format("処理・・・・{0}％完了・・・・・・。", (e.ProgressPercentage*100/combcount));
-            txtlabel.Text = strper;
+            txtlabel.Text = string.Format("処理・・・・{0}％完了・・・・・・。", (e.ProgressPercentage*100/combcount));
             // Value stays within Maximum because check never exceeds combcount, which was set as
             // Maximum before the worker started.
             progressBar1.Value = e.ProgressPercentage;
@@ -341,7 +339,7 @@ namespace WindowsApplication1
         {
             
             currentPage = currentPage + 1;
-            txtPosition.Text = String.Format("{0}{1}{2}","", currentPage + 1, "/" + tpage);
+            txtPosition.Text = string.Format("{0}/{1}", currentPage + 1, tpage);
             listboxprint(currentPage);
             if (currentPage + 1 >= tpage)
             {
@@ -364,7 +362,7 @@ namespace WindowsApplication1
         {
             
             currentPage--;
-            txtPosition.Text = String.Format("{0}{1}{2}", "", currentPage+1, "/" + tpage);
+            txtPosition.Text = string.Format("{0}/{1}", currentPage+1, tpage);
             listboxprint(currentPage);
             if (currentPage < 1)
             {
@@ -383,7 +381,7 @@ namespace WindowsApplication1
        
         private void btnLast_Click(object sender, EventArgs e)
         {
-            txtPosition.Text = String.Format("{0}{1}{2}", "", tpage, "/" + tpage);
+            txtPosition.Text = string.Format("{0}/{1}", tpage, tpage);
             listboxprint(tpage - 1);
             btnNext.Enabled = false;
             btnLast.Enabled = false;
@@ -395,7 +393,7 @@ namespace WindowsApplication1
         private void btnFirst_Click(object sender, EventArgs e)
         {
             listboxprint(0);
-            txtPosition.Text = string.Format("{0}{1}{2}", "", "1","/" + tpage);
+            txtPosition.Text = string.Format("{0}/{1}", 1, tpage);
             btnPrevious.Enabled = false;
             btnFirst.Enabled = false;
             btnNext.Enabled = true;
@@ -418,10 +416,9 @@ namespace WindowsApplication1
         {
             if (editflag)
             {
-                string str = txtPosition.Text;
                 int strInt;
                 // A failed parse leaves 0, which the range check below rejects.
-                int.TryParse(str, out strInt);
+                int.TryParse(txtPosition.Text, out strInt);
                 if (strInt < 1 || strInt > tpage)
                 {
                     MessageBox.Show("入力された値が適切でありません。");
@@ -433,7 +430,7 @@ namespace WindowsApplication1
                 }
                 listboxprint(strInt - 1);
                 txtPosition.MaxLength = 3000;
-                txtPosition.Text = String.Format("{0}{1}{2}", "", strInt ,"/" + tpage);               
+                txtPosition.Text = string.Format("{0}/{1}", strInt, tpage);               
                 editflag = false;
                 if (strInt >= tpage)
                 {
@@ -492,9 +489,7 @@ namespace WindowsApplication1
             tpage = (int)Math.Ceiling(lstlon.Count / 10000.0);
 
             int rownum = 0;
-            int linecnt = 0;
             long lon;
-            int res;
             currentPage = mul;
             rownum = currentPage * 10000;
             listBox1.BeginUpdate();
@@ -505,7 +500,6 @@ namespace WindowsApplication1
                 if (i >= lstlon.Count)
                     break;
                 lon = lstlon[i];
-                res = 0;
                 StringBuilder tmp1 = new StringBuilder(18);
                 // Bits are read from low to high, so each row lists its numbers in ascending order
                 // with a trailing comma, e.g. "3,7,12,20,33,41,".
@@ -514,14 +508,11 @@ namespace WindowsApplication1
                     if ((lon & 1) == 1)
                     {
                         tmp1.Append(num[j]);
-                        res++;
                     }
                     lon >>= 1;
                 }
 
                 listBox1.Items.Add(tmp1.ToString());
-
-                linecnt++;
 
             }
             listBox1.EndUpdate();
@@ -539,7 +530,7 @@ namespace WindowsApplication1
                     btnLast.Enabled = false;
                 return;
             }
-            txtPosition.Text = String.Format("{0}{1}{2}", "", currentPage + 1, "/" + tpage);
+            txtPosition.Text = string.Format("{0}/{1}", currentPage + 1, tpage);
             if (currentPage == 0)
             {
                 btnPrevious.Enabled = false;
@@ -843,26 +834,23 @@ namespace WindowsApplication1
             secondhit.Clear();
             
             {
-                LOTO6AnalyzeDataSet ds = lOTO6AnalyzeDataSet;
-                DataTable table = ds.Tables["loto6"];
-                DataRowCollection coll;
-                coll = table.Rows;
+                DataTable table = lOTO6AnalyzeDataSet.Tables["loto6"];
                 
                 for (int i = 0; i < table.Rows.Count; i++)
                 {
-                    int[] Ibtmp = new int[7];
+                    int[] drawNumbers = new int[7];
                     hit1 = 0;
                     try
                     {
                         Loto1 = new Loto();
                         Loto1.Kai = Convert.ToInt32(table.Rows[i]["回数"]);
-                        Ibtmp[0] = Loto1.I1 = Convert.ToInt32(table.Rows[i]["Ⅰ"]);
-                        Ibtmp[1] = Loto1.I2 = Convert.ToInt32(table.Rows[i]["Ⅱ"]);
-                        Ibtmp[2] = Loto1.I3 = Convert.ToInt32(table.Rows[i]["Ⅲ"]);
-                        Ibtmp[3] = Loto1.I4 = Convert.ToInt32(table.Rows[i]["Ⅳ"]);
-                        Ibtmp[4] = Loto1.I5 = Convert.ToInt32(table.Rows[i]["Ⅴ"]);
-                        Ibtmp[5] = Loto1.I6 = Convert.ToInt32(table.Rows[i]["Ⅵ"]);
-                        Ibtmp[6] = Loto1.Ib = Convert.ToInt32(table.Rows[i]["B"]);
+                        drawNumbers[0] = Loto1.I1 = Convert.ToInt32(table.Rows[i]["Ⅰ"]);
+                        drawNumbers[1] = Loto1.I2 = Convert.ToInt32(table.Rows[i]["Ⅱ"]);
+                        drawNumbers[2] = Loto1.I3 = Convert.ToInt32(table.Rows[i]["Ⅲ"]);
+                        drawNumbers[3] = Loto1.I4 = Convert.ToInt32(table.Rows[i]["Ⅳ"]);
+                        drawNumbers[4] = Loto1.I5 = Convert.ToInt32(table.Rows[i]["Ⅴ"]);
+                        drawNumbers[5] = Loto1.I6 = Convert.ToInt32(table.Rows[i]["Ⅵ"]);
+                        drawNumbers[6] = Loto1.Ib = Convert.ToInt32(table.Rows[i]["B"]);
                         bighit.Add(Loto1);
                     }
                     catch
@@ -872,17 +860,17 @@ namespace WindowsApplication1
                         System.Windows.Forms.MessageBox.Show("分析資料欄で入力した数字に空白欄があります");
                         break;
                     }
-                    hit1 |= 1L << (Ibtmp[0] - 1);
-                    hit1 |= 1L << (Ibtmp[1] - 1);
-                    hit1 |= 1L << (Ibtmp[2] - 1);
-                    hit1 |= 1L << (Ibtmp[3] - 1);
-                    hit1 |= 1L << (Ibtmp[4] - 1);
-                    hit1 |= 1L << (Ibtmp[5] - 1);
+                    hit1 |= 1L << (drawNumbers[0] - 1);
+                    hit1 |= 1L << (drawNumbers[1] - 1);
+                    hit1 |= 1L << (drawNumbers[2] - 1);
+                    hit1 |= 1L << (drawNumbers[3] - 1);
+                    hit1 |= 1L << (drawNumbers[4] - 1);
+                    hit1 |= 1L << (drawNumbers[5] - 1);
                     firsthit.Add(hit1);
                     lt.Add(hit1);
                     // firstbonushit holds each draw's six numbers plus the bonus as a seven-bit
                     // mask.
-                    hit3 = hit1 | (1L << (Ibtmp[6] - 1));
+                    hit3 = hit1 | (1L << (drawNumbers[6] - 1));
                     firstbonushit.Add(hit3);
 
                     // Each second-prize pattern swaps one main number for the bonus, giving six
@@ -890,8 +878,8 @@ namespace WindowsApplication1
                     for (int j = 0; j < 6; j++)
                     {
                         hit2 = hit1;
-                        hit2 ^= (1L << (Ibtmp[j] - 1));
-                        hit2 |= (1L << (Ibtmp[6] - 1));
+                        hit2 ^= (1L << (drawNumbers[j] - 1));
+                        hit2 |= (1L << (drawNumbers[6] - 1));
                         lt.Add(hit2);
                         secondhit.Add(hit2);
                     }
@@ -923,18 +911,18 @@ namespace WindowsApplication1
                 return false;
             // Counts how many of a combination's numbers are cold, i.e. absent from the last ten
             // draws.
-            long i = lon & coldnumber;
-            int cntre = 0;            
+            long coldBits = lon & coldnumber;
+            int coldCount = 0;            
             for (int k = 0; k < 43; k++)
             {
                 
-                    if ((i & 1) == 1)
-                        cntre++;
-                i >>= 1;
+                    if ((coldBits & 1) == 1)
+                        coldCount++;
+                coldBits >>= 1;
             }
             // The limit applies only when txtBoxcold parses as a number; otherwise no combination
             // is rejected here.
-            if ((bltcn == true) && (cntre > txtcoldno))
+            if ((bltcn == true) && (coldCount > txtcoldno))
                 return true;
             else
                 return false;
@@ -951,15 +939,14 @@ namespace WindowsApplication1
                 textBoxs3[j].Text = "";
             }
             coldnumber = 0;
-            int hitTotal = firsthit.Count;
             long tmp = 0;
             // Needs at least ten draws loaded, otherwise the start index is negative and indexing
             // fails.
-            for (int i = hitTotal - 10; i < firsthit.Count; i++)
+            for (int i = firsthit.Count - 10; i < firsthit.Count; i++)
             {
                 tmp |= firsthit[i];
             }
-            int cntre = 0;
+            int coldCount = 0;
             
             for (int k = 0; k < 43; k++)
             {
@@ -967,14 +954,14 @@ namespace WindowsApplication1
                 {
                     
                     
-                    textBoxs3[cntre].Text = (k+1).ToString();
+                    textBoxs3[coldCount].Text = (k+1).ToString();
                     coldnumber |= (1L << k);
-                    cntre++;
+                    coldCount++;
                 }
                 tmp >>= 1;
                 // At most as many cold numbers as there are boxes are listed and marked; later
                 // ones stay out of coldnumber.
-                if (cntre >= textBoxs3.Length)
+                if (coldCount >= textBoxs3.Length)
                     break;
 
             }
@@ -983,11 +970,11 @@ namespace WindowsApplication1
         {
             
                if(cknoapper.Checked)
-               for (int i = 0; i < 15; i++)
+               for (int i = 0; i < textBoxs3.Length; i++)
                {
                    int itmp;
                    int no;
-                   bool bret = int.TryParse(textBoxs3[i].Text.ToString(), out itmp);
+                   bool bret = int.TryParse(textBoxs3[i].Text, out itmp);
                    if (bret == true)
                    {
                        // BinarySearch relies on kazu being sorted; removing an item keeps the
@@ -1009,11 +996,11 @@ namespace WindowsApplication1
             if (ckBest5.Checked == true)
             {
                 string btmp = "";
-                for (int k = 0; k < 9; k++)
+                for (int k = 0; k < textBoxs2.Length; k++)
                 {
                     // The nine hot numbers are joined with a leading ", " so they append cleanly
                     // after the user's entries.
-                    btmp = btmp +", "+ textBoxs2[k].Text.ToString();
+                    btmp = btmp +", "+ textBoxs2[k].Text;
 
                 }
                 textBox1.Text += btmp;
@@ -1026,12 +1013,12 @@ namespace WindowsApplication1
         {
             
             if (ckWorst9.Checked == true)
-                for (int i = 0; i < 9; i++)
+                for (int i = 0; i < textBoxs1.Length; i++)
                 {
 
                     int itmp;
                     int no;
-                    bool bret = int.TryParse(textBoxs1[i].Text.ToString(), out itmp);
+                    bool bret = int.TryParse(textBoxs1[i].Text, out itmp);
                     if (bret == true)
                     {
                         no = kazu.BinarySearch(itmp);
@@ -1050,10 +1037,10 @@ namespace WindowsApplication1
         {
             List<NumberCounter> item1 = new List<NumberCounter>();
             
-            int cntre = 1;
+            int number = 1;
             for (int i = 0; i < 43; i++)
             {
-                int J = 0;
+                int appearances = 0;
                 // Counts how often each number appeared in the last 53 draws; needs at least 53
                 // draws loaded.
                 for(int j=firsthit.Count-53; j <firsthit.Count; j++)
@@ -1061,22 +1048,22 @@ namespace WindowsApplication1
                     long hit = firsthit[j];
                     hit >>= i;
                     if((hit&1)==1)
-                        J++;
+                        appearances++;
                 }
-                item1.Add(new NumberCounter((cntre).ToString(),J));
-                cntre++;
+                item1.Add(new NumberCounter(number.ToString(),appearances));
+                number++;
             }
             // Order comes from NumberCounter's comparison; after sorting the first nine fill the
             // worst boxes, and after Reverse the first nine fill the best boxes.
             item1.Sort();
-            for (int j = 0; j < 9; j++)
+            for (int j = 0; j < textBoxs1.Length; j++)
             {
-                textBoxs1[j].Text = item1[j].Figure.ToString();
+                textBoxs1[j].Text = item1[j].Figure;
             }
             item1.Reverse();
-            for (int j = 0; j < 9; j++)
+            for (int j = 0; j < textBoxs2.Length; j++)
             {
-                textBoxs2[j].Text = item1[j].Figure.ToString();
+                textBoxs2[j].Text = item1[j].Figure;
             }
 
         }
