@@ -24,7 +24,7 @@ namespace ZenveTec.ClickOnce
         private static ClickOnceAppDeployment currentClickOnceAppDeployment = null;
 
         /// <summary>
-        /// システム配置のApplicationDeploymentクラスのインスタンス
+        /// System.Deployment のApplicationDeploymentクラスのインスタンス
         /// </summary>
         private ApplicationDeployment appDeployment;
 
@@ -124,11 +124,11 @@ namespace ZenveTec.ClickOnce
 
             // If a dialog is already open this reuses it, and the finally block then leaves it
             // open.
-            bool alreadyOpend = this.EnterClickOnceDialog();
+            bool alreadyOpened = this.EnterClickOnceDialog();
             try
             {
                 //配置マニフェスト情報取得
-                this.GetDepolymentManifestInfo();
+                this.GetDeploymentManifestInfo();
 
                 //ダイアログに配置マニフェスト情報を設定
                 this.clickOnceDialog.PublisherName = this.currentPublisherName;
@@ -163,7 +163,7 @@ namespace ZenveTec.ClickOnce
                     this.clickOnceDialog.IsCanceled = false;
 
                     //更新状況表示画面に切り替え
-                    this.ChanteToUpdatingPage();
+                    this.ChangeToUpdatingPage();
 
                     //ClickOnceの遅延ダウンロード処理をを非同期でスタートさせる
                     this.appDeployment.DownloadFileGroupAsync(groupName);
@@ -179,7 +179,7 @@ namespace ZenveTec.ClickOnce
             finally
             {
                 this.CompleteProgressMessage();
-                this.ExitClickOnceDialog(alreadyOpend);
+                this.ExitClickOnceDialog(alreadyOpened);
             }
 
             // Reached also when the manifest read failed, because that result is not checked. Only
@@ -253,7 +253,7 @@ namespace ZenveTec.ClickOnce
             // connecting pane while it waits.
             ProcessingMode = ProcessingMode.NoAction;
 
-            bool alreadyOpend = this.EnterClickOnceDialog();
+            bool alreadyOpened = this.EnterClickOnceDialog();
             try
             {
                 using (ClickOnceLog ocLog = new ClickOnceLog())
@@ -280,7 +280,7 @@ namespace ZenveTec.ClickOnce
             }
             finally
             {
-                this.ExitClickOnceDialog(alreadyOpend);
+                this.ExitClickOnceDialog(alreadyOpened);
             }
 
             // UpdateAvailable is set only by a completed check, and InitializeData above cleared
@@ -353,9 +353,9 @@ namespace ZenveTec.ClickOnce
         }
 
         /// <summary>
-        /// .deploy 配置マニフェスト ファイル情報を取得する
+        /// .application 配置マニフェスト ファイル情報を取得する
         /// </summary>
-        private bool GetDepolymentManifestInfo()
+        private bool GetDeploymentManifestInfo()
         {
             int start;
             int next;
@@ -371,7 +371,7 @@ namespace ZenveTec.ClickOnce
                 // Called from Update and DownloadFileGroup while their dialog is already open. In
                 // that case Enter only switches the dialog to the connecting pane, and Exit below
                 // leaves it open.
-                bool alreadyOpend = this.EnterClickOnceDialog();
+                bool alreadyOpened = this.EnterClickOnceDialog();
                 // All manifest fields are cleared first, so a failed read leaves empty strings
                 // rather than values from an earlier call.
                 this.currentLogFilePath = string.Empty;
@@ -389,7 +389,7 @@ namespace ZenveTec.ClickOnce
 
                 try
                 {
-                    //MOF取得
+                    //配置マニフェストのURL取得
                     string updateLocation = this.appDeployment.UpdateLocation.AbsoluteUri;
 
                     // Guarantees the two-character prefix test below has enough characters.
@@ -415,7 +415,7 @@ namespace ZenveTec.ClickOnce
                     }
 
                     //XMLファイルの内容取得に時間がかかるため別のスレッドにさせる。
-                    worker = new Thread(new ParameterizedThreadStart(GetDepolymentManifestInfo_Worker));
+                    worker = new Thread(new ParameterizedThreadStart(GetDeploymentManifestInfo_Worker));
                     worker.Start(updateLocation);
 
                     //非同期処理の終了を待ちます
@@ -433,7 +433,7 @@ namespace ZenveTec.ClickOnce
                 }
                 finally
                 {
-                    this.ExitClickOnceDialog(alreadyOpend);
+                    this.ExitClickOnceDialog(alreadyOpened);
                 }
 
                 if (this.ProcessingMode == ProcessingMode.Completed)
@@ -450,12 +450,12 @@ namespace ZenveTec.ClickOnce
         /// the catch turns that into Error. Support URL and icon are optional and stay empty when
         /// they are absent.
         /// </summary>
-        private static void GetDepolymentManifestInfo_Worker(object updateLocationObject)
+        private static void GetDeploymentManifestInfo_Worker(object updateLocationObject)
         {
             ClickOnceAppDeployment oc = ClickOnceAppDeployment.CurrentDeployment;
             try
             {
-                //MOF取得
+                //配置マニフェストのURL取得
                 string updateLocation = updateLocationObject as string;
                 XmlReaderSettings readerSettings = new XmlReaderSettings();
                 // DTDs are skipped and XmlResolver is null on both documents, so loading a
@@ -468,11 +468,11 @@ namespace ZenveTec.ClickOnce
                     dom.Load(reader);
                 }
 
-                XmlNamespaceManager nmSpaceMenag = new XmlNamespaceManager(dom.NameTable);
-                nmSpaceMenag.AddNamespace("asmv1", "urn:schemas-microsoft-com:asm.v1");
+                XmlNamespaceManager namespaceManager = new XmlNamespaceManager(dom.NameTable);
+                namespaceManager.AddNamespace("asmv1", "urn:schemas-microsoft-com:asm.v1");
 
                 //アセンブリ要素
-                XmlNode assemblyNode = dom.DocumentElement.SelectSingleNode("/asmv1:assembly", nmSpaceMenag);
+                XmlNode assemblyNode = dom.DocumentElement.SelectSingleNode("/asmv1:assembly", namespaceManager);
 
                 //アプリケーション名称
                 XmlNode description = assemblyNode["description"];
@@ -490,7 +490,7 @@ namespace ZenveTec.ClickOnce
                 //発行者
                 oc.currentPublisherName = description.Attributes["asmv2:publisher"].InnerText;
 
-                //.Xファイル拡張子
+                //.deployファイル拡張子
                 bool mapFileExtensions = false;
                 XmlNode deployment = assemblyNode["deployment"];
                 XmlAttribute mapFileExtensionsAttribute = deployment.Attributes["mapFileExtensions"];
@@ -518,35 +518,35 @@ namespace ZenveTec.ClickOnce
 
                 //依存関係
                 XmlNode dependency = assemblyNode["dependency"];
-                XmlNode dependentAssbly = dependency["dependentAssembly"];
+                XmlNode dependentAssembly = dependency["dependentAssembly"];
                 int next = updateLocation.LastIndexOf("/");
-                string host = updateLocation.Substring(0, next + 1);
-                string manifset = host + dependentAssbly.Attributes["codebase"].InnerText;
+                string deploymentBaseUrl = updateLocation.Substring(0, next + 1);
+                string manifestUrl = deploymentBaseUrl + dependentAssembly.Attributes["codebase"].InnerText;
 
                 //アイコンファイル名を取得
-                manifset = manifset.Replace('\\', '/');
+                manifestUrl = manifestUrl.Replace('\\', '/');
 
-                XmlDocument manifsetDom = new XmlDocument();
-                manifsetDom.XmlResolver = null;
-                using (XmlReader manifsetReader = XmlReader.Create(manifset, readerSettings))
+                XmlDocument manifestDom = new XmlDocument();
+                manifestDom.XmlResolver = null;
+                using (XmlReader manifestReader = XmlReader.Create(manifestUrl, readerSettings))
                 {
-                    manifsetDom.Load(manifsetReader);
+                    manifestDom.Load(manifestReader);
                 }
 
-                XmlNode manifsetAssemblyNode = manifsetDom.DocumentElement.SelectSingleNode("/asmv1:assembly", nmSpaceMenag);
-                XmlNode manifsetDescriptionNode = manifsetAssemblyNode["description"];
+                XmlNode manifestAssemblyNode = manifestDom.DocumentElement.SelectSingleNode("/asmv1:assembly", namespaceManager);
+                XmlNode manifestDescriptionNode = manifestAssemblyNode["description"];
 
-                if (manifsetDescriptionNode != null)
+                if (manifestDescriptionNode != null)
                 {
-                    XmlAttribute iconAttribute = manifsetDescriptionNode.Attributes["asmv2:iconFile"];
+                    XmlAttribute iconAttribute = manifestDescriptionNode.Attributes["asmv2:iconFile"];
                     if (iconAttribute != null)
                     {
                         //絶対URIに展開する必要があるらしい
-                        int manifsetNext = manifset.LastIndexOf("/");
-                        string iconFileInfo = manifset.Substring(0, manifsetNext + 1);
-                        string iconFile = iconFileInfo + iconAttribute.InnerText;
+                        int manifestNext = manifestUrl.LastIndexOf("/");
+                        string manifestBaseUrl = manifestUrl.Substring(0, manifestNext + 1);
+                        string iconFile = manifestBaseUrl + iconAttribute.InnerText;
 
-                        //.Xファイル拡張子拡張子対応
+                        //.deployファイル拡張子対応
                         if (mapFileExtensions)
                         {
                             iconFile += ".deploy";
@@ -600,11 +600,11 @@ namespace ZenveTec.ClickOnce
         {
             ProcessingMode = ProcessingMode.NoAction;
 
-            bool alreadyOpend = this.EnterClickOnceDialog();
+            bool alreadyOpened = this.EnterClickOnceDialog();
             try
             {
                 //配置マニフェスト情報取得
-                this.GetDepolymentManifestInfo();
+                this.GetDeploymentManifestInfo();
 
                 //ダイアログに配置マニフェスト情報を設定
                 this.clickOnceDialog.PublisherName = this.currentPublisherName;
@@ -645,7 +645,7 @@ namespace ZenveTec.ClickOnce
                     this.clickOnceDialog.IsCanceled = false;
 
                     //更新状況表示画面に切り替え
-                    this.ChanteToUpdatingPage();
+                    this.ChangeToUpdatingPage();
 
                     //ClickOnceの更新をを非同期でスタートさせる
                     this.appDeployment.UpdateAsync();
@@ -661,7 +661,7 @@ namespace ZenveTec.ClickOnce
             finally
             {
                 this.CompleteProgressMessage();
-                this.ExitClickOnceDialog(alreadyOpend);
+                this.ExitClickOnceDialog(alreadyOpened);
             }
 
             if (ProcessingMode == ProcessingMode.Completed)
@@ -733,7 +733,7 @@ namespace ZenveTec.ClickOnce
         }
 
         /// <summary>
-        /// 現在の ClickOnce アプリケーションの ClickOnceDeploymentState オブジェクトを取得します。
+        /// 現在の ClickOnce アプリケーションの ClickOnceAppDeployment オブジェクトを取得します。
         /// </summary>
         public static ClickOnceAppDeployment CurrentDeployment
         {
@@ -869,43 +869,40 @@ namespace ZenveTec.ClickOnce
         }
 
         /// <summary>
-        /// システム配置のPATH
+        /// System.Deployment のPATH
         /// </summary>
-        /// <value>システム配置のPATH</value>
+        /// <value>System.Deployment のPATH</value>
         public String SystemDeploymentLoction
         {
             get
             {
-                System.Reflection.Assembly sytemDeployment = DeploymentUtil.GetSystemDeploymentAssembly();
-                return sytemDeployment.Location;
+                return DeploymentUtil.GetSystemDeploymentAssembly().Location;
             }
         }
 
         /// <summary>
-        /// システム配置のバージョン
+        /// System.Deployment のバージョン
         /// </summary>
-        /// <value>システム配置のバージョン</value>
+        /// <value>System.Deployment のバージョン</value>
         public String SystemDeploymentVersion
         {
             get
             {
-                System.Reflection.Assembly sytemDeployment = DeploymentUtil.GetSystemDeploymentAssembly();
                 // ImageRuntimeVersion is the CLR version the assembly targets, not the assembly
                 // version.
-                return sytemDeployment.ImageRuntimeVersion;
+                return DeploymentUtil.GetSystemDeploymentAssembly().ImageRuntimeVersion;
             }
         }
 
         /// <summary>
-        /// システム配置のアセンブリ名
+        /// System.Deployment のアセンブリ名
         /// </summary>
-        /// <value>システム配置のアセンブリ名</value>
+        /// <value>System.Deployment のアセンブリ名</value>
         public String SystemDeploymentFullName
         {
             get
             {
-                System.Reflection.Assembly sytemDeployment = DeploymentUtil.GetSystemDeploymentAssembly();
-                return sytemDeployment.FullName;
+                return DeploymentUtil.GetSystemDeploymentAssembly().FullName;
             }
         }
 
@@ -955,11 +952,11 @@ namespace ZenveTec.ClickOnce
         /// <summary>
         /// ClickOnce動作ダイアログを閉じる
         /// </summary>
-        /// <param name="isDialogOpener">ダイアログが既に表示されていたかどうか</param>
-        private void ExitClickOnceDialog(bool isDialogOpener)
+        /// <param name="alreadyOpened">ダイアログが既に表示されていたかどうか</param>
+        private void ExitClickOnceDialog(bool alreadyOpened)
         {
             //ダイアログを開いたクラスでなければ、閉じる必要はない
-            if (!isDialogOpener)
+            if (!alreadyOpened)
             {
                 // Closing also re-enables the forms disabled on entry, then clears the flag so the
                 // next Enter shows a fresh dialog.
@@ -981,8 +978,7 @@ namespace ZenveTec.ClickOnce
             if (this.clickOnceDialog == null)
             {
                 //ダイアログ生成
-                Form presentActiveForm = Form.ActiveForm;
-                this.clickOnceDialog = new ClickOnceDownloadDialog(presentActiveForm);
+                this.clickOnceDialog = new ClickOnceDownloadDialog(Form.ActiveForm);
             }
 
             //ClickOnceダイアログを接続中に切り替える
@@ -1011,7 +1007,7 @@ namespace ZenveTec.ClickOnce
         /// <summary>
         /// ClickOnceダイアログを更新準備用に切り替える
         /// </summary>
-        private void ChanteToUpdatingPage()
+        private void ChangeToUpdatingPage()
         {
             this.clickOnceDialog.Pane = PaneMode.Updating;
         }
@@ -1037,15 +1033,15 @@ namespace ZenveTec.ClickOnce
             this.EnableAllForms();
 
             //ダイアログを表示していたフォーム
-            Form presentActiveForm = this.clickOnceDialog.PreviousActiveForm;
+            Form previousActiveForm = this.clickOnceDialog.PreviousActiveForm;
 
             //ダイアログを閉じる
             this.clickOnceDialog.Close();
 
             //ダイアログを閉じる前にアクティブだったフォームをアクティブにする
-            if (presentActiveForm != null)
+            if (previousActiveForm != null)
             {
-                presentActiveForm.Activate();
+                previousActiveForm.Activate();
             }
 
             // The dialog is disposed and the reference cleared, so every open creates a new
@@ -1087,7 +1083,7 @@ namespace ZenveTec.ClickOnce
 
         private void UpdateProgressMessage(System.Deployment.Application.DeploymentProgressState state, int percentage, long bytesCompleted, long bytesTotal, DeploymentMode mode)
         {
-            //ダイアログは強制終了される場合があるためIsDispoesedの確認が必要
+            //ダイアログは強制終了される場合があるためIsDisposedの確認が必要
             if (this.clickOnceDialog.IsDisposed){
                 return;
             }
@@ -1130,7 +1126,7 @@ namespace ZenveTec.ClickOnce
         /// </summary>
         private void CompleteProgressMessage()
         {
-            //ダイアログは強制終了される場合があるためIsDispoesedの確認が必要
+            //ダイアログは強制終了される場合があるためIsDisposedの確認が必要
             if ((!this.clickOnceDialog.IsDisposed) && !this.clickOnceDialog.Enabled)
             {
                 this.clickOnceDialog.Enabled = true;

@@ -70,9 +70,7 @@ namespace ZenveTec.ClickOnce
 			// through Assembly.Load again.
 			if (savedAssembly == null)
 			{
-				Type type = typeof(ApplicationDeployment);
-
-				string assemblyName = type.Assembly.FullName.ToString();
+				string assemblyName = typeof(ApplicationDeployment).Assembly.FullName;
 				// If the runtime reports an empty full name, a fixed System.Deployment identity is
 				// loaded instead.
 				if (assemblyName.Length <= 0)
@@ -88,10 +86,9 @@ namespace ZenveTec.ClickOnce
 		//--------------------------------------------------------------
 		// アセンブリの位置
 		//--------------------------------------------------------------
-		public static string GetSystemDeploymentLoction()
+		public static string GetSystemDeploymentLocation()
 		{
-			System.Reflection.Assembly assembly = GetSystemDeploymentAssembly();
-			return assembly.Location;
+			return GetSystemDeploymentAssembly().Location;
 		}
 
 		//--------------------------------------------------------------
@@ -99,10 +96,9 @@ namespace ZenveTec.ClickOnce
 		//--------------------------------------------------------------
 		public static string GetSystemDeploymentVersion()
 		{
-			System.Reflection.Assembly assembly = GetSystemDeploymentAssembly();
 			// ImageRuntimeVersion is the CLR version string the image was built against, not the
 			// assembly's own version.
-			return assembly.ImageRuntimeVersion;
+			return GetSystemDeploymentAssembly().ImageRuntimeVersion;
 		}
 
 		//--------------------------------------------------------------
@@ -110,8 +106,7 @@ namespace ZenveTec.ClickOnce
 		//--------------------------------------------------------------
 		public static string GetSystemDeploymentFullName()
 		{
-			System.Reflection.Assembly assembly = GetSystemDeploymentAssembly();
-			return assembly.FullName;
+			return GetSystemDeploymentAssembly().FullName;
 		}
 
 		//--------------------------------------------------------------
@@ -138,7 +133,7 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f2} KB";
-				number = ((float)bytes) / 1024;
+				number = ((float)bytes) / JUST_1KB;
 			}
 			else if (
 				(JUST_10KB <= bytes) &&
@@ -146,7 +141,7 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f1} KB";
-				number = ((float)bytes) / 1024;
+				number = ((float)bytes) / JUST_1KB;
 			}
 			else if (
 				(JUST_100KB <= bytes) &&
@@ -154,7 +149,7 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f0} KB";
-				number = ((float)bytes) / 1024;
+				number = ((float)bytes) / JUST_1KB;
 			}
 			else if (
 				(JUST_1MB <= bytes) &&
@@ -162,7 +157,7 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f2} MB";
-				number = ((float)bytes) / (1024 * 1024);
+				number = ((float)bytes) / JUST_1MB;
 			}
 			else if (
 				(JUST_10MB <= bytes) &&
@@ -170,7 +165,7 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f1} MB";
-				number = ((float)bytes) / (1024 * 1024);
+				number = ((float)bytes) / JUST_1MB;
 			}
 			else if (
 				(JUST_100MB <= bytes) &&
@@ -178,7 +173,7 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f0} MB";
-				number = ((float)bytes) / (1024 * 1024);
+				number = ((float)bytes) / JUST_1MB;
 			}
 			else if (
 				(JUST_1GB <= bytes) &&
@@ -186,7 +181,7 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f2} GB";
-				number = ((float)bytes) / (1024 * 1024 * 1024);
+				number = ((float)bytes) / JUST_1GB;
 			}
 			else if (
 				(JUST_10GB <= bytes) &&
@@ -194,14 +189,14 @@ namespace ZenveTec.ClickOnce
 			)
 			{
 				text = "{0:f1} GB";
-				number = ((float)bytes) / (1024 * 1024 * 1024);
+				number = ((float)bytes) / JUST_1GB;
 			}
 			else if (
 				(JUST_100GB <= bytes)
 			)
 			{
 				text = "{0:f0} GB";
-				number = ((float)bytes) / (1024 * 1024 * 1024);
+				number = ((float)bytes) / JUST_1GB;
 			}
 
 			// The decimal separator follows the current culture, because no format provider is
