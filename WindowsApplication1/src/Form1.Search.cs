@@ -24,7 +24,6 @@ namespace WindowsApplication1
         List<int> kazu = new List<int>();
         
         Loto Loto1 = new Loto();
-        long[] lgtmp = new long[7];
         
         int tpage = 1;
        

@@ -28,9 +28,6 @@ namespace WindowsApplication1.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool ckToal {
             get {
-                // The cast unboxes the stored object, so the value held under this key must be a
-                // bool. Storing any other type through the indexer makes this getter throw
-                // InvalidCastException.
                 return ((bool)(this["ckToal"]));
             }
             set {
